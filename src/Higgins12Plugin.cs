@@ -1,6 +1,7 @@
 using System.IO;
 using System.Reflection;
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using OtherLoader;
 using UnityEngine;
@@ -10,6 +11,8 @@ namespace Meltavan.Higgins12
     [BepInPlugin("com.Meltavan.Higgins12", "Blackjack", "1.0.0")]
     public partial class Higgins12Plugin : BaseUnityPlugin
     {
+        internal new static ManualLogSource Logger;
+
         /// <summary>
         /// Resolved once from this plugin's own DLL location, so the asset bundles are found next
         /// to the DLL wherever the mod folder is installed.
